@@ -1,9 +1,5 @@
 using DSS.UpdateManagerLibrary;
 using System.Windows.Forms;
-using DSS.CSS.Tools;
-using CSS_Update;
-using DSS.Logger;
-using DSS.UpdateManagerOperationManual;
 
 namespace UpdateManager
 {

@@ -1,7 +1,5 @@
 using System.Windows.Forms;
-using DSS.CSS.Tools;
 using DSS.UpdateManagerLibrary;
-using DSS.UpdateManagerOperationManual;
 
 namespace UpdateManager
 {

@@ -1,9 +1,5 @@
-using CSS_Update;
 using DSS.UpdateManagerLibrary;
-using DSS.CSS.Tools;
 using System.Windows.Forms;
-using DSS.Glossary;
-using DSS.UpdateManagerOperationManual;
 
 namespace UpdateManager
 {

@@ -1,6 +1,4 @@
-using CSS_Update;
 using DSS.UpdateManagerLibrary;
-using DSS.CSS.Tools;
 using System.Windows.Forms;
 
 namespace UpdateManager

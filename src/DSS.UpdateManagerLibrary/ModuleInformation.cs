@@ -1,0 +1,9 @@
+namespace DSS.UpdateManagerLibrary
+{
+    /// <summary>
+    /// 模块信息
+    /// </summary>
+    public class ModuleInformation
+    {
+    }
+}
